@@ -1,5 +1,6 @@
 #region Use directives
 
+using System.Collections.Generic;
 
 #endregion Use directives
 
@@ -7,7 +8,40 @@ namespace EWCM_DatConverter
 {
 	public partial class ConverterManager
 	{
+    private Dictionary<int, Ewcm398Parameter> ewcm398To504ParameterMap = new Dictionary<int, Ewcm398Parameter>();
+
+    public ConverterManager()
+    {
+      this.initEwcm398ParameterDictionary();
+    }
+
     #region Back-Versioning Methods
+
+    /// <summary>
+    /// Returns the new number of an old parameter, or int.MinValue where the old number has no
+    /// entry in the table.
+    /// </summary>
+    public int GetEwcm504ParameterId(int ewcm398ParameterId)
+    {
+      Ewcm398Parameter parameter;
+      if (this.ewcm398To504ParameterMap.TryGetValue(ewcm398ParameterId, out parameter))
+        return parameter.Ewcm504referenceId;
+      return int.MinValue;
+    }
+
+    /// <summary>
+    /// Returns the old number whose row produces the given new number, or int.MinValue where no
+    /// row produces it.
+    /// </summary>
+    public int GetEwcm398ParameterId(int ewcm504ParameterId)
+    {
+      foreach (Ewcm398Parameter parameter in this.ewcm398To504ParameterMap.Values)
+      {
+        if (parameter.Ewcm504referenceId == ewcm504ParameterId)
+          return parameter.Id;
+      }
+      return int.MinValue;
+    }
 
     /// <summary>
     /// Fills the table that turns an old parameter number into its new number. Each row is keyed by
